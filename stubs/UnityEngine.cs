@@ -1,0 +1,19 @@
+// Stands in for the Unity engine.
+namespace UnityEngine
+{
+	public struct Vector2
+	{
+	}
+
+	public struct Vector3
+	{
+		public float x, y, z;
+
+		public Vector3(float x, float y, float z)
+		{
+			this.x = x;
+			this.y = y;
+			this.z = z;
+		}
+	}
+}
